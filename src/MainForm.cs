@@ -473,8 +473,8 @@ namespace GiftManager
         }
 
         /// <summary>
-        /// Only direct children of the current screen are searched. A focused text box inside a
-        /// nested container is not found, and then cut, copy and paste do nothing.
+        /// The focused text box of the current screen, at any depth: the search goes down into the
+        /// container (a panel, a grid's editing box) that holds the focus.
         /// </summary>
         private TextBoxBase getSelectedText()
         {
@@ -484,6 +484,11 @@ namespace GiftManager
                 if (controls[i].Focused && controls[i] is TextBoxBase)
                 {
                     return (TextBoxBase)controls[i];
+                }
+                if (controls[i].ContainsFocus && !controls[i].Focused)
+                {
+                    controls = controls[i].Controls;
+                    i = -1;
                 }
             }
             return null;

@@ -71,6 +71,20 @@ namespace GiftManager.Screens
             }
         }
 
+        /// <summary>
+        /// 履歴用紙として、お客様（差出人）と4件までのお届け先を書き込む。足りない欄は空欄。
+        /// </summary>
+        public void SetHistory(GiftData.ParentCustomerRow parent, GiftData.CustomerRow[] customers)
+        {
+            headerLabel.Text = "ご注文履歴";
+            emptyParentRow.ParentCustomerRow = parent;
+            EmptyCustomerRowControl[] rows = { emptyCustomerRowControl1, emptyCustomerRowControl2, emptyCustomerRowControl3, emptyCustomerRowControl4 };
+            for (int i = 0; i < rows.Length; i++)
+            {
+                rows[i].Customer = i < customers.Length ? customers[i] : null;
+            }
+        }
+
         private void PrintOrderSheetScreen_Load(object sender, EventArgs e)
         {
 

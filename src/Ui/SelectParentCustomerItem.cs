@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using GiftManager.Model.GiftData;
+using static GiftManager.Model.GiftData;
 
 namespace GiftManager.Ui
 {

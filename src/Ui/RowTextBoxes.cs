@@ -1,0 +1,40 @@
+using System.Data;
+using System.Windows.Forms;
+
+namespace GiftManager.Ui
+{
+    /// <summary>
+    /// 画面のテキストボックス（名前は列名+"TextBox"）と、行の同じ名前の列とのやり取り。
+    /// </summary>
+    public static class RowTextBoxes
+    {
+        public static void Fill(Control screen, DataRow row, string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                screen.Controls[column + "TextBox"].Text = (string)row[column];
+            }
+        }
+
+        /// <summary>どれかのテキストボックスが行と違っていればtrue。</summary>
+        public static bool Differ(Control screen, DataRow row, string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (screen.Controls[column + "TextBox"].Text != (string)row[column])
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        public static void Write(Control screen, DataRow row, string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                row[column] = screen.Controls[column + "TextBox"].Text;
+            }
+        }
+    }
+}
