@@ -110,10 +110,7 @@ namespace GiftManager.Tests
                         if (control is Button && control.Text == answers.Peek())
                         {
                             answers.Dequeue();
-                            foreach (Control text in open.Controls)
-                            {
-                                if (!(text is Button)) messages.Add(text.Text);
-                            }
+                            messages.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
                             ((Button)control).PerformClick();
                             if (answers.Count == 0) timer.Stop();
                             return;

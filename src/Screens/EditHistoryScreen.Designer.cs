@@ -22,6 +22,12 @@ namespace GiftManager.Screens
             this.電話番号Label = new System.Windows.Forms.Label();
             this.電話番号TextBox = new System.Windows.Forms.TextBox();
             this.customerGrid = new System.Windows.Forms.DataGridView();
+            this.名前Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.郵便番号Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.住所1Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.住所2Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.電話番号Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.商品Column = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.saveButton = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.customerGrid)).BeginInit();
             this.SuspendLayout();
@@ -104,9 +110,47 @@ namespace GiftManager.Screens
             // 
             this.customerGrid.Name = "customerGrid";
             this.customerGrid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.customerGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.名前Column,
+            this.郵便番号Column,
+            this.住所1Column,
+            this.住所2Column,
+            this.電話番号Column,
+            this.商品Column});
             this.customerGrid.Location = new System.Drawing.Point(20, 250);
             this.customerGrid.Size = new System.Drawing.Size(760, 320);
-            this.customerGrid.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.customerGrid_DefaultValuesNeeded);
+            this.customerGrid.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.customerGrid_CellValueChanged);
+            this.customerGrid.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.customerGrid_UserDeletedRow);
+            // 
+            // 名前Column
+            // 
+            this.名前Column.HeaderText = "お名前";
+            this.名前Column.Name = "名前";
+            // 
+            // 郵便番号Column
+            // 
+            this.郵便番号Column.HeaderText = "郵便番号";
+            this.郵便番号Column.Name = "郵便番号";
+            // 
+            // 住所1Column
+            // 
+            this.住所1Column.HeaderText = "住所1";
+            this.住所1Column.Name = "住所1";
+            // 
+            // 住所2Column
+            // 
+            this.住所2Column.HeaderText = "住所2";
+            this.住所2Column.Name = "住所2";
+            // 
+            // 電話番号Column
+            // 
+            this.電話番号Column.HeaderText = "電話番号";
+            this.電話番号Column.Name = "電話番号";
+            // 
+            // 商品Column
+            // 
+            this.商品Column.HeaderText = "商品";
+            this.商品Column.Name = "商品";
             // 
             // saveButton
             // 
@@ -158,6 +202,12 @@ namespace GiftManager.Screens
         private System.Windows.Forms.Label 電話番号Label;
         private System.Windows.Forms.TextBox 電話番号TextBox;
         private System.Windows.Forms.DataGridView customerGrid;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 名前Column;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 郵便番号Column;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 住所1Column;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 住所2Column;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 電話番号Column;
+        private System.Windows.Forms.DataGridViewTextBoxColumn 商品Column;
         private System.Windows.Forms.Button saveButton;
     }
 }

@@ -1,5 +1,5 @@
 using System;
-using System.Data;
+using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using CommonControlsLibrary.Screens;
@@ -16,10 +16,11 @@ namespace GiftManager.Screens
     public partial class EditHistoryScreen : PrintableScreen
     {
         private static readonly string[] Columns = { "名前", "郵便番号", "住所1", "住所2", "電話番号" };
+        private static readonly string[] CustomerColumns = { "名前", "郵便番号", "住所1", "住所2", "電話番号", "商品" };
         private GiftData.MyProfileRow myProfile;
         private GiftData.ParentCustomerRow parentCustomer;
         private string giftType;
-        private DataView customers;
+        private bool customersModified;
 
         public EditHistoryScreen()
         {
@@ -42,36 +43,69 @@ namespace GiftManager.Screens
             {
                 parentCustomer = value;
                 RowTextBoxes.Fill(this, value, Columns);
-                customers = new DataView(value.Table.DataSet.Tables["Customer"]);
-                customers.RowFilter = "ParentID = " + value.ID + " AND ギフト種類 = '" + giftType + "'";
-                customerGrid.DataSource = customers;
-                customerGrid.Columns["ID"].Visible = false;
-                customerGrid.Columns["ParentID"].Visible = false;
-                customerGrid.Columns["ギフト種類"].Visible = false;
+                customerGrid.Rows.Clear();
+                foreach (GiftData.CustomerRow row in value.GetCustomerRows(giftType))
+                {
+                    DataGridViewRow gridRow = customerGrid.Rows[customerGrid.Rows.Add()];
+                    gridRow.Tag = row;
+                    foreach (string column in CustomerColumns)
+                    {
+                        gridRow.Cells[column].Value = row[column];
+                    }
+                }
+                customersModified = false;
             }
-        }
-
-        /// <summary>編集中のセルと行を確定する。</summary>
-        private void EndGridEdit()
-        {
-            customerGrid.EndEdit();
-            BindingContext[customers].EndCurrentEdit();
         }
 
         public override bool IsModified
         {
             get
             {
-                EndGridEdit();
-                return RowTextBoxes.Differ(this, parentCustomer, Columns) || customers.Table.DataSet.HasChanges();
+                customerGrid.EndEdit();
+                return customersModified || RowTextBoxes.Differ(this, parentCustomer, Columns);
             }
         }
 
+        /// <summary>
+        /// お客様の情報と、一覧のお届け先を保存する。一覧にない行は削除し、新しい行はこのお客様と
+        /// 今のギフト種類のお届け先として追加する。
+        /// </summary>
         public override void Save()
         {
-            EndGridEdit();
+            customerGrid.EndEdit();
             RowTextBoxes.Write(this, parentCustomer, Columns);
+            GiftData.CustomerDataTable customers = ((GiftData)parentCustomer.Table.DataSet).Customer;
+            List<GiftData.CustomerRow> kept = new List<GiftData.CustomerRow>();
+            foreach (DataGridViewRow gridRow in customerGrid.Rows)
+            {
+                if (gridRow.IsNewRow)
+                {
+                    continue;
+                }
+                GiftData.CustomerRow row = (GiftData.CustomerRow)gridRow.Tag;
+                if (row == null)
+                {
+                    row = (GiftData.CustomerRow)customers.NewRow();
+                    row.ParentID = parentCustomer.ID;
+                    row.ギフト種類 = giftType;
+                    customers.Rows.Add(row);
+                    gridRow.Tag = row;
+                }
+                foreach (string column in CustomerColumns)
+                {
+                    row[column] = Convert.ToString(gridRow.Cells[column].Value);
+                }
+                kept.Add(row);
+            }
+            foreach (GiftData.CustomerRow row in parentCustomer.GetCustomerRows(giftType))
+            {
+                if (!kept.Contains(row))
+                {
+                    row.Delete();
+                }
+            }
             GiftDataManager.getInstance().Save();
+            customersModified = false;
         }
 
         private void saveButton_Click(object sender, EventArgs e)
@@ -89,11 +123,14 @@ namespace GiftManager.Screens
             }
         }
 
-        /// <summary>新しいお届け先はこのお客様と今のギフト種類のものにする。</summary>
-        private void customerGrid_DefaultValuesNeeded(object sender, DataGridViewRowEventArgs e)
+        private void customerGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            e.Row.Cells["ParentID"].Value = parentCustomer.ID;
-            e.Row.Cells["ギフト種類"].Value = giftType;
+            customersModified = true;
+        }
+
+        private void customerGrid_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
+        {
+            customersModified = true;
         }
 
         /// <summary>このお客様の履歴用紙を印刷する。</summary>

@@ -31,21 +31,23 @@ namespace GiftManager.Screens
             this.parentPanel.AutoScroll = true;
             this.parentPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.parentPanel.Location = new System.Drawing.Point(20, 60);
-            this.parentPanel.Size = new System.Drawing.Size(470, 560);
+            this.parentPanel.Size = new System.Drawing.Size(490, 560);
             this.parentPanel.WrapContents = false;
             // 
             // nameLabel
             // 
             this.nameLabel.Name = "nameLabel";
             this.nameLabel.AutoSize = true;
-            this.nameLabel.Location = new System.Drawing.Point(510, 64);
+            this.nameLabel.Font = new System.Drawing.Font("メイリオ", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.nameLabel.Location = new System.Drawing.Point(520, 64);
             this.nameLabel.Text = "新しいお客様のお名前";
             // 
             // nameTextBox
             // 
             this.nameTextBox.Name = "nameTextBox";
-            this.nameTextBox.Location = new System.Drawing.Point(510, 94);
-            this.nameTextBox.Size = new System.Drawing.Size(270, 30);
+            this.nameTextBox.Font = new System.Drawing.Font("メイリオ", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.nameTextBox.Location = new System.Drawing.Point(520, 94);
+            this.nameTextBox.Size = new System.Drawing.Size(260, 30);
             // 
             // addButton
             // 
@@ -66,7 +68,6 @@ namespace GiftManager.Screens
             this.Controls.Add(this.nameLabel);
             this.Controls.Add(this.nameTextBox);
             this.Controls.Add(this.addButton);
-            this.Font = new System.Drawing.Font("メイリオ", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Name = "SelectParentScreen";
             this.Size = new System.Drawing.Size(800, 640);
             this.ResumeLayout(false);
