@@ -134,17 +134,17 @@ namespace GiftManager.Tests
         }
 
         /// <summary>Prints a run of pages onto bitmaps of 850 x 1100 (margins 50) until no more pages.</summary>
-        protected static List<Bitmap> PrintPages(PrintableScreen screen)
+        protected static List<Bitmap> PrintPages(PrintableScreen screen, int height = 1100)
         {
             List<Bitmap> pages = new List<Bitmap>();
             screen.PrintPage = 0;
             PrintPageEventArgs e;
             do
             {
-                Bitmap page = new Bitmap(850, 1100);
+                Bitmap page = new Bitmap(850, height);
                 Graphics g = Graphics.FromImage(page);
                 g.Clear(Color.White);
-                e = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+                e = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, height - 100), new Rectangle(0, 0, 850, height), null);
                 screen.Screen_PrintScreen(screen, e);
                 g.Dispose();
                 pages.Add(page);
