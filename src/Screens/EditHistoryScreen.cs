@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using CommonControlsLibrary.Screens;
-using CommonControlsLibrary.Util;
 using GiftManager.Model;
 using GiftManager.Printer;
 using GiftManager.Ui;
@@ -116,11 +115,7 @@ namespace GiftManager.Screens
 
         private void 郵便番号TextBox_TextChanged(object sender, EventArgs e)
         {
-            string address = PostalCodeSearcher.getInstance().Search(郵便番号TextBox.Text);
-            if (address != null)
-            {
-                住所1TextBox.Text = address;
-            }
+            RowTextBoxes.FillAddress(this);
         }
 
         private void customerGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using CommonControlsLibrary.Screens;
-using CommonControlsLibrary.Util;
 using GiftManager.Model;
 using GiftManager.Ui;
 
@@ -45,11 +44,7 @@ namespace GiftManager.Screens
 
         private void 郵便番号TextBox_TextChanged(object sender, EventArgs e)
         {
-            string address = PostalCodeSearcher.getInstance().Search(郵便番号TextBox.Text);
-            if (address != null)
-            {
-                住所1TextBox.Text = address;
-            }
+            RowTextBoxes.FillAddress(this);
         }
     }
 }

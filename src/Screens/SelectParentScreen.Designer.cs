@@ -31,7 +31,7 @@ namespace GiftManager.Screens
             this.parentPanel.AutoScroll = true;
             this.parentPanel.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.parentPanel.Location = new System.Drawing.Point(20, 60);
-            this.parentPanel.Size = new System.Drawing.Size(490, 560);
+            this.parentPanel.Size = new System.Drawing.Size(500, 560);
             this.parentPanel.WrapContents = false;
             // 
             // nameLabel
@@ -39,15 +39,15 @@ namespace GiftManager.Screens
             this.nameLabel.Name = "nameLabel";
             this.nameLabel.AutoSize = true;
             this.nameLabel.Font = new System.Drawing.Font("メイリオ", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.nameLabel.Location = new System.Drawing.Point(520, 64);
+            this.nameLabel.Location = new System.Drawing.Point(530, 64);
             this.nameLabel.Text = "新しいお客様のお名前";
             // 
             // nameTextBox
             // 
             this.nameTextBox.Name = "nameTextBox";
             this.nameTextBox.Font = new System.Drawing.Font("メイリオ", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.nameTextBox.Location = new System.Drawing.Point(520, 94);
-            this.nameTextBox.Size = new System.Drawing.Size(260, 30);
+            this.nameTextBox.Location = new System.Drawing.Point(530, 94);
+            this.nameTextBox.Size = new System.Drawing.Size(250, 30);
             // 
             // addButton
             // 

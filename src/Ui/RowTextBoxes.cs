@@ -1,5 +1,6 @@
 using System.Data;
 using System.Windows.Forms;
+using CommonControlsLibrary.Util;
 
 namespace GiftManager.Ui
 {
@@ -34,6 +35,16 @@ namespace GiftManager.Ui
             foreach (string column in columns)
             {
                 row[column] = screen.Controls[column + "TextBox"].Text;
+            }
+        }
+
+        /// <summary>郵便番号のテキストボックスの番号を知っていれば、住所1のテキストボックスにその住所を入れる。</summary>
+        public static void FillAddress(Control screen)
+        {
+            string address = PostalCodeSearcher.getInstance().Search(screen.Controls["郵便番号TextBox"].Text);
+            if (address != null)
+            {
+                screen.Controls["住所1TextBox"].Text = address;
             }
         }
     }
