@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using CommonControlsLibrary.Screens;
 using GiftManager.Model;
@@ -57,11 +58,7 @@ namespace GiftManager.Tests
             Assert.Equal(LicenseMode.Illeagal, form.License);
             Assert.False(Get<ToolStripMenuItem>(form, "印刷ToolStripMenuItem").Enabled);
             Assert.False(Get<ToolStripMenuItem>(form, "印刷設定ToolStripMenuItem").Enabled);
-            foreach (Form open in Application.OpenForms)
-            {
-                if (open is WarningForm) return;
-            }
-            Assert.True(false, "the warning is not shown");
+            Assert.Contains(Application.OpenForms.Cast<Form>(), open => open is WarningForm && open.Visible);
         }
 
         [Fact]
