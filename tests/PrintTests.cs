@@ -113,18 +113,20 @@ namespace GiftManager.Tests
             Assert.Equal("FAX:03-1111-2222", Get<Label>(sheet, "fax").Text);
             Assert.StartsWith("ギフトの店  担当:", Get<Label>(sheet, "myCampany").Text);
 
-            Bitmap page = PrintPages(sheet, 1300)[0];
+            // an A4 page, as the print preview has it
+            Bitmap page = PrintPages(sheet, 1169, 827)[0];
 
-            // drawn at 850 / 800 of the designer's sizes: the blocks start at 77 and are 180, then 205 high
-            float scale = 850f / 800f;
+            // drawn at 827 / 800 of the designer's sizes: the blocks start at 77 and are 180, then 205 high
+            float scale = 827f / 800f;
             int top = 77;
             for (int i = 0; i < blocks.Length; i++)
             {
                 Assert.Equal(colors[i].ToArgb(), page.GetPixel(5, (int)((top + 3) * scale)).ToArgb());
                 top += i == 0 ? 180 : 205;
             }
-            // the FAX line at (41, 26) and the company line at (3, 1104)
+            // the FAX line at (41, 26), its number on the same line right of "FAX:", and the company line at (3, 1104)
             Assert.True(Inked(page, new Rectangle((int)(41 * scale), (int)(26 * scale), 40, 20)));
+            Assert.True(Inked(page, new Rectangle((int)(110 * scale), (int)(26 * scale), 60, 20)), "the FAX number");
             Assert.True(Inked(page, new Rectangle((int)(3 * scale), (int)(1104 * scale), 100, 20)));
         }
     }

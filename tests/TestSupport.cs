@@ -133,18 +133,18 @@ namespace GiftManager.Tests
             owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(owner, args);
         }
 
-        /// <summary>Prints a run of pages onto bitmaps of 850 x 1100 (margins 50) until no more pages.</summary>
-        protected static List<Bitmap> PrintPages(PrintableScreen screen, int height = 1100)
+        /// <summary>Prints a run of pages onto bitmaps of width x height (850 x 1100 unless given; margins 50) until no more pages.</summary>
+        protected static List<Bitmap> PrintPages(PrintableScreen screen, int height = 1100, int width = 850)
         {
             List<Bitmap> pages = new List<Bitmap>();
             screen.PrintPage = 0;
             PrintPageEventArgs e;
             do
             {
-                Bitmap page = new Bitmap(850, height);
+                Bitmap page = new Bitmap(width, height);
                 Graphics g = Graphics.FromImage(page);
                 g.Clear(Color.White);
-                e = new PrintPageEventArgs(g, new Rectangle(50, 50, 750, height - 100), new Rectangle(0, 0, 850, height), null);
+                e = new PrintPageEventArgs(g, new Rectangle(50, 50, width - 100, height - 100), new Rectangle(0, 0, width, height), null);
                 screen.Screen_PrintScreen(screen, e);
                 g.Dispose();
                 pages.Add(page);

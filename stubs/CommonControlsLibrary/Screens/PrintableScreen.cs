@@ -84,8 +84,10 @@ namespace CommonControlsLibrary.Screens
             {
                 using (Font font = new Font(control.Font.FontFamily, control.Font.Size * scale, control.Font.Style))
                 using (Brush brush = new SolidBrush(control.ForeColor))
+                using (StringFormat oneLine = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip))
                 {
-                    e.Graphics.DrawString(control.Text, font, brush, bounds);
+                    // 拡大した文字は枠をわずかに超えることがあるので、画面と同じく折り返さず切らずに一行で書く
+                    e.Graphics.DrawString(control.Text, font, brush, bounds, oneLine);
                 }
             }
             Label label = control as Label;
