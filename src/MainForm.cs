@@ -172,6 +172,7 @@ namespace GiftManager
             this.switchGiftScreen.GiftType = this.dataManager.GiftType;
             this.selectButton(this.switchGiftButton);
             this.screenManager.next(this.switchGiftScreen as PrintableScreen);
+            this.switchGiftScreen.SwitchEvent -= new SwitchGiftScreen.SwitchEventHandler(switchGiftScreen_SwitchEvent);
             this.switchGiftScreen.SwitchEvent += new SwitchGiftScreen.SwitchEventHandler(switchGiftScreen_SwitchEvent);
         }
         private void buyLabelButton_Click(object sender, EventArgs e)
