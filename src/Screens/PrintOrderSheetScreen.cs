@@ -113,6 +113,7 @@ namespace GiftManager.Screens
             // The border of the page-count box is drawn separately around the label bounds in
             // addition to the label text.
             DrawRectangle(p, pageLabel.Bounds, e);
+            p.Dispose();
 
             Point pt = flowLayoutPanel.Location;
             
@@ -148,6 +149,8 @@ namespace GiftManager.Screens
 
             pp.Document = p;            
             pp.ShowDialog();
+            pp.Dispose();
+            p.Dispose();
         
         }
 

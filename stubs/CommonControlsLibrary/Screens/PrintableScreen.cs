@@ -43,6 +43,8 @@ namespace CommonControlsLibrary.Screens
             PrintPreviewDialog preview = new PrintPreviewDialog();
             preview.Document = document;
             preview.ShowDialog();
+            preview.Dispose();
+            document.Dispose();
         }
 
         public void ShowPrintProperties()
