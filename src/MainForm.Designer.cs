@@ -49,11 +49,11 @@ namespace GiftManager
             this.helpButton = new System.Windows.Forms.Button();
             this.myProfileButton = new System.Windows.Forms.Button();
             this.switchGiftButton = new System.Windows.Forms.Button();
-            this.editHitoryButton = new System.Windows.Forms.Button();
+            this.editHistoryButton = new System.Windows.Forms.Button();
             this.buyLabelButton = new System.Windows.Forms.Button();
             this.editGreetingCardButton = new System.Windows.Forms.Button();
             this.printOrderSheetButton = new System.Windows.Forms.Button();
-            this.printHisstoryButton = new System.Windows.Forms.Button();
+            this.printHistoryButton = new System.Windows.Forms.Button();
             this.printLabelSheetButton = new System.Windows.Forms.Button();
             this.printGreetingButton = new System.Windows.Forms.Button();
             this.flowLayoutPanel = new System.Windows.Forms.FlowLayoutPanel();
@@ -207,11 +207,11 @@ namespace GiftManager
             this.menuPanel.Controls.Add(this.helpButton);
             this.menuPanel.Controls.Add(this.myProfileButton);
             this.menuPanel.Controls.Add(this.switchGiftButton);
-            this.menuPanel.Controls.Add(this.editHitoryButton);
+            this.menuPanel.Controls.Add(this.editHistoryButton);
             this.menuPanel.Controls.Add(this.buyLabelButton);
             this.menuPanel.Controls.Add(this.editGreetingCardButton);
             this.menuPanel.Controls.Add(this.printOrderSheetButton);
-            this.menuPanel.Controls.Add(this.printHisstoryButton);
+            this.menuPanel.Controls.Add(this.printHistoryButton);
             this.menuPanel.Controls.Add(this.printLabelSheetButton);
             this.menuPanel.Controls.Add(this.printGreetingButton);
             resources.ApplyResources(this.menuPanel, "menuPanel");
@@ -262,18 +262,18 @@ namespace GiftManager
             this.switchGiftButton.UseVisualStyleBackColor = false;
             this.switchGiftButton.Click += new System.EventHandler(this.switchGiftButton_Click);
             // 
-            // editHitoryButton
+            // editHistoryButton
             // 
-            resources.ApplyResources(this.editHitoryButton, "editHitoryButton");
-            this.editHitoryButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(252)))), ((int)(((byte)(233)))));
-            this.editHitoryButton.FlatAppearance.BorderSize = 0;
-            this.editHitoryButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.editHitoryButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.editHitoryButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.editHitoryButton.ImageList = this.buttonImageList;
-            this.editHitoryButton.Name = "editHitoryButton";
-            this.editHitoryButton.UseVisualStyleBackColor = false;
-            this.editHitoryButton.Click += new System.EventHandler(this.editHitoryButton_Click);
+            resources.ApplyResources(this.editHistoryButton, "editHistoryButton");
+            this.editHistoryButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(252)))), ((int)(((byte)(233)))));
+            this.editHistoryButton.FlatAppearance.BorderSize = 0;
+            this.editHistoryButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.editHistoryButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.editHistoryButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.editHistoryButton.ImageList = this.buttonImageList;
+            this.editHistoryButton.Name = "editHistoryButton";
+            this.editHistoryButton.UseVisualStyleBackColor = false;
+            this.editHistoryButton.Click += new System.EventHandler(this.editHistoryButton_Click);
             // 
             // buyLabelButton
             // 
@@ -314,18 +314,18 @@ namespace GiftManager
             this.printOrderSheetButton.UseVisualStyleBackColor = false;
             this.printOrderSheetButton.Click += new System.EventHandler(this.printOrderSheetButton_Click);
             // 
-            // printHisstoryButton
+            // printHistoryButton
             // 
-            resources.ApplyResources(this.printHisstoryButton, "printHisstoryButton");
-            this.printHisstoryButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(252)))), ((int)(((byte)(233)))));
-            this.printHisstoryButton.FlatAppearance.BorderSize = 0;
-            this.printHisstoryButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
-            this.printHisstoryButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
-            this.printHisstoryButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
-            this.printHisstoryButton.ImageList = this.buttonImageList;
-            this.printHisstoryButton.Name = "printHisstoryButton";
-            this.printHisstoryButton.UseVisualStyleBackColor = false;
-            this.printHisstoryButton.Click += new System.EventHandler(this.printHisstoryButton_Click);
+            resources.ApplyResources(this.printHistoryButton, "printHistoryButton");
+            this.printHistoryButton.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(252)))), ((int)(((byte)(233)))));
+            this.printHistoryButton.FlatAppearance.BorderSize = 0;
+            this.printHistoryButton.FlatAppearance.CheckedBackColor = System.Drawing.Color.Transparent;
+            this.printHistoryButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Transparent;
+            this.printHistoryButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Transparent;
+            this.printHistoryButton.ImageList = this.buttonImageList;
+            this.printHistoryButton.Name = "printHistoryButton";
+            this.printHistoryButton.UseVisualStyleBackColor = false;
+            this.printHistoryButton.Click += new System.EventHandler(this.printHistoryButton_Click);
             // 
             // printLabelSheetButton
             // 
@@ -479,9 +479,9 @@ namespace GiftManager
         public Screens.PrintGreetingCardScreen printGreetingCardScreen;
         private System.Windows.Forms.Button myProfileButton;
         private System.Windows.Forms.Button switchGiftButton;
-        private System.Windows.Forms.Button editHitoryButton;
+        private System.Windows.Forms.Button editHistoryButton;
         private System.Windows.Forms.Button editGreetingCardButton;
-        private System.Windows.Forms.Button printHisstoryButton;
+        private System.Windows.Forms.Button printHistoryButton;
         private System.Windows.Forms.Button printGreetingButton;
         private System.Windows.Forms.Button printLabelSheetButton;
         private System.Windows.Forms.Button printOrderSheetButton;

@@ -85,10 +85,10 @@ namespace GiftManager
         {
             unselectButton(this.myProfileButton);
             unselectButton(this.editGreetingCardButton);
-            unselectButton(this.editHitoryButton);
+            unselectButton(this.editHistoryButton);
             unselectButton(this.switchGiftButton);
             unselectButton(this.printGreetingButton);
-            unselectButton(this.printHisstoryButton);
+            unselectButton(this.printHistoryButton);
             unselectButton(this.printLabelSheetButton);
             unselectButton(this.printOrderSheetButton);
             unselectButton(this.buyLabelButton);
@@ -147,9 +147,9 @@ namespace GiftManager
             this.screenManager.next(this.greetingCardScreen as PrintableScreen);
         }
 
-        private void editHitoryButton_Click(object sender, EventArgs e)
+        private void editHistoryButton_Click(object sender, EventArgs e)
         {
-            this.selectButton(this.editHitoryButton);
+            this.selectButton(this.editHistoryButton);
             this.editHistoryScreen.MyProfile = this.dataManager.MyProfile;
             // History editing first goes through parent selection, which gets the full parent
             // customer table.
@@ -217,9 +217,9 @@ namespace GiftManager
             this.screenManager.next(this.printLabelSheetScreen as PrintableScreen);
         }
 
-        private void printHisstoryButton_Click(object sender, EventArgs e)
+        private void printHistoryButton_Click(object sender, EventArgs e)
         {
-            this.selectButton(this.printHisstoryButton);
+            this.selectButton(this.printHistoryButton);
             this.editHistoryScreen.GiftType = dataManager.MyProfile.ギフト種類;
             this.printHistoryScreen.MyProfile = this.dataManager.MyProfile;
             this.printHistoryScreen.ParentCustomers = this.dataManager.ParentCustomerDataTable;
@@ -333,8 +333,8 @@ namespace GiftManager
                 }
                 else
                 {
-                    initGiftDesigh(this.dataManager.GiftType);
-                    editHitoryButton_Click(this, null);
+                    initGiftDesign(this.dataManager.GiftType);
+                    editHistoryButton_Click(this, null);
                 }
 
             }
@@ -405,7 +405,7 @@ namespace GiftManager
 
         private void switchGiftScreen_SwitchEvent(object sender, SwitchGiftEventArgs e)
         {
-            initGiftDesigh(e.Type);
+            initGiftDesign(e.Type);
         }
         #endregion
 
@@ -414,7 +414,7 @@ namespace GiftManager
         /// Only "夏" selects the summer images. Any other value, including null or empty, gets the
         /// winter images.
         /// </summary>
-        private void initGiftDesigh(string giftType)
+        private void initGiftDesign(string giftType)
         {
             if (giftType == "夏")
             {
@@ -446,7 +446,7 @@ namespace GiftManager
             else
             {
                 GiftDataManager dataManager = GiftDataManager.getInstance();
-                initGiftDesigh(dataManager.GiftType);
+                initGiftDesign(dataManager.GiftType);
 
             }
         }

@@ -30,9 +30,9 @@ namespace GiftManager.Tests
             {
                 Tuple.Create<string, PrintableScreen>("myProfileButton_Click", form.myProfileScreen),
                 Tuple.Create<string, PrintableScreen>("switchGiftButton_Click", form.switchGiftScreen),
-                Tuple.Create<string, PrintableScreen>("editHitoryButton_Click", form.selectParentScreen),
+                Tuple.Create<string, PrintableScreen>("editHistoryButton_Click", form.selectParentScreen),
                 Tuple.Create<string, PrintableScreen>("editGreetingCardButton_Click", form.greetingCardScreen),
-                Tuple.Create<string, PrintableScreen>("printHisstoryButton_Click", form.printHistoryScreen),
+                Tuple.Create<string, PrintableScreen>("printHistoryButton_Click", form.printHistoryScreen),
                 Tuple.Create<string, PrintableScreen>("printGreetingButton_Click", form.printGreetingCardScreen),
                 Tuple.Create<string, PrintableScreen>("printLabelSheetButton_Click", form.printLabelSheetScreen),
                 Tuple.Create<string, PrintableScreen>("printOrderSheetButton_Click", form.printOrderSheetScreen),
