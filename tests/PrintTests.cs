@@ -111,7 +111,7 @@ namespace GiftManager.Tests
                 if (i > 0) Assert.Equal("冬", ((EmptyCustomerRowControl)block).GiftType);
             }
             Assert.Equal("FAX:03-1111-2222", Get<Label>(sheet, "fax").Text);
-            Assert.StartsWith("ギフトの店  担当:", Get<Label>(sheet, "myCampany").Text);
+            Assert.StartsWith("ギフトの店  担当:", Get<Label>(sheet, "myCompany").Text);
 
             // an A4 page, as the print preview has it
             Bitmap page = PrintPages(sheet, 1169, 827)[0];

@@ -40,7 +40,7 @@ namespace GiftManager.Screens {
             this.printButton = new System.Windows.Forms.Button();
             this.headerPic = new System.Windows.Forms.PictureBox();
             this.myAddress = new System.Windows.Forms.Label();
-            this.myCampany = new System.Windows.Forms.Label();
+            this.myCompany = new System.Windows.Forms.Label();
             this.emptyParentRow = new GiftManager.Screens.EmptyParentRowControl();
             this.flowLayoutPanel.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.arrowPic)).BeginInit();
@@ -218,14 +218,14 @@ namespace GiftManager.Screens {
             this.myAddress.TabIndex = 26;
             this.myAddress.Text = "[myTEL/FAX/URL/mail]";
             // 
-            // myCampany
+            // myCompany
             // 
-            this.myCampany.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.myCampany.Location = new System.Drawing.Point(3, 1104);
-            this.myCampany.Name = "myCampany";
-            this.myCampany.Size = new System.Drawing.Size(791, 23);
-            this.myCampany.TabIndex = 25;
-            this.myCampany.Text = "[myCampanyName/myName/myAddress]";
+            this.myCompany.Font = new System.Drawing.Font("メイリオ", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.myCompany.Location = new System.Drawing.Point(3, 1104);
+            this.myCompany.Name = "myCompany";
+            this.myCompany.Size = new System.Drawing.Size(791, 23);
+            this.myCompany.TabIndex = 25;
+            this.myCompany.Text = "[myCampanyName/myName/myAddress]";
             // 
             // emptyParentRow
             // 
@@ -234,7 +234,7 @@ namespace GiftManager.Screens {
             this.emptyParentRow.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.emptyParentRow.Location = new System.Drawing.Point(0, 0);
             this.emptyParentRow.Margin = new System.Windows.Forms.Padding(0);
-            this.emptyParentRow.Name = "parentCustomerRow";
+            this.emptyParentRow.Name = "emptyParentRow";
             this.emptyParentRow.ParentCustomerRow = null;
             this.emptyParentRow.Size = new System.Drawing.Size(800, 180);
             this.emptyParentRow.TabIndex = 27;
@@ -245,7 +245,7 @@ namespace GiftManager.Screens {
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.printButton);
             this.Controls.Add(this.myAddress);
-            this.Controls.Add(this.myCampany);
+            this.Controls.Add(this.myCompany);
             this.Controls.Add(this.arrowPic);
             this.Controls.Add(this.warningLabel2);
             this.Controls.Add(this.flowLayoutPanel);
@@ -282,7 +282,7 @@ namespace GiftManager.Screens {
         private System.Windows.Forms.PictureBox arrowPic;
         private EmptyCustomerRowControl emptyCustomerRowControl4;
         private System.Windows.Forms.Label myAddress;
-        private System.Windows.Forms.Label myCampany;
+        private System.Windows.Forms.Label myCompany;
         private EmptyParentRowControl emptyParentRow;
     }
 }

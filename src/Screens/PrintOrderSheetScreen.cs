@@ -55,7 +55,7 @@ namespace GiftManager.Screens
             {
                 // Every profile field is concatenated as is, so the profile row must be non-null
                 // before assignment.
-                myCampany.Text = value.会社名 + "  担当:" + value.担当者名 + "  〒" + value.郵便番号 + " " + value.住所1 + " " + value.住所2;
+                myCompany.Text = value.会社名 + "  担当:" + value.担当者名 + "  〒" + value.郵便番号 + " " + value.住所1 + " " + value.住所2;
                 myAddress.Text = "TEL:" + value.電話番号 + "  FAX:" + value.FAX + "  メールアドレス:" + value.メールアドレス + "  ホームページ:" + value.URL;
                 
                 myProfile = value;
@@ -97,17 +97,17 @@ namespace GiftManager.Screens
             float scale = e.Graphics.VisibleClipBounds.Width / this.Width;
 
             
-            Image img1 = Resources.header;
-            Image img2 = Resources.arrow_org;
-            e.Graphics.DrawImage(img1, headerPic.Location.X * scale, headerPic.Location.Y * scale, img1.Width * scale, img1.Height * scale);
-            e.Graphics.DrawImage(img2, arrowPic.Location.X * scale, arrowPic.Location.Y * scale, arrowPic.Width*scale, arrowPic.Height * scale);
+            Image headerImage = Resources.header;
+            Image arrowImage = Resources.arrow_org;
+            e.Graphics.DrawImage(headerImage, headerPic.Location.X * scale, headerPic.Location.Y * scale, headerImage.Width * scale, headerImage.Height * scale);
+            e.Graphics.DrawImage(arrowImage, arrowPic.Location.X * scale, arrowPic.Location.Y * scale, arrowPic.Width*scale, arrowPic.Height * scale);
             PrintControl(fax, e);
             PrintControl(headerLabel, e);
             PrintControl(warningLabel, e);
             PrintControl(warningLabel2, e);
             PrintControl(pageLabel, e);
             PrintControl(myAddress, e);
-            PrintControl(myCampany, e);
+            PrintControl(myCompany, e);
 
             Pen p = new Pen(Color.Black);
             // The border of the page-count box is drawn separately around the label bounds in
