@@ -135,7 +135,7 @@ namespace GiftManager
         {
             this.selectButton(this.myProfileButton);
             this.myProfileScreen.SetMyProfile(dataManager.MyProfile);
-            this.screenManager.next(this.myProfileScreen as PrintableScreen);
+            this.screenManager.next(this.myProfileScreen);
         }
 
         private void editGreetingCardButton_Click(object sender, EventArgs e)
@@ -144,7 +144,7 @@ namespace GiftManager
             this.greetingCardScreen.MyProfile = this.dataManager.MyProfile;
             // A null parent means the greeting card screen opens without a particular customer.
             this.greetingCardScreen.ParentCustomer = null;
-            this.screenManager.next(this.greetingCardScreen as PrintableScreen);
+            this.screenManager.next(this.greetingCardScreen);
         }
 
         private void editHistoryButton_Click(object sender, EventArgs e)
@@ -154,7 +154,7 @@ namespace GiftManager
             // History editing first goes through parent selection, which gets the full parent
             // customer table.
             this.selectParentScreen.ParentCustomers = this.dataManager.ParentCustomerDataTable;
-            this.screenManager.next(selectParentScreen as PrintableScreen);
+            this.screenManager.next(selectParentScreen);
         }
 
         /// <summary>
@@ -165,13 +165,13 @@ namespace GiftManager
         {
             this.editHistoryScreen.GiftType = dataManager.MyProfile.ギフト種類;
             this.editHistoryScreen.ParentCustomer = parent;
-            this.screenManager.next(this.editHistoryScreen as PrintableScreen);
+            this.screenManager.next(this.editHistoryScreen);
         }
         private void switchGiftButton_Click(object sender, EventArgs e)
         {
             this.switchGiftScreen.GiftType = this.dataManager.GiftType;
             this.selectButton(this.switchGiftButton);
-            this.screenManager.next(this.switchGiftScreen as PrintableScreen);
+            this.screenManager.next(this.switchGiftScreen);
             this.switchGiftScreen.SwitchEvent -= new SwitchGiftScreen.SwitchEventHandler(switchGiftScreen_SwitchEvent);
             this.switchGiftScreen.SwitchEvent += new SwitchGiftScreen.SwitchEventHandler(switchGiftScreen_SwitchEvent);
         }
@@ -206,7 +206,7 @@ namespace GiftManager
         {
             this.selectButton(this.printOrderSheetButton);
             this.printOrderSheetScreen.MyProfile = this.dataManager.MyProfile;
-            this.screenManager.next(this.printOrderSheetScreen as PrintableScreen);
+            this.screenManager.next(this.printOrderSheetScreen);
 
         }
 
@@ -214,7 +214,7 @@ namespace GiftManager
         {
             this.selectButton(this.printLabelSheetButton);
             this.printLabelSheetScreen.ParentCustomers = this.dataManager.ParentCustomerDataTable;
-            this.screenManager.next(this.printLabelSheetScreen as PrintableScreen);
+            this.screenManager.next(this.printLabelSheetScreen);
         }
 
         private void printHistoryButton_Click(object sender, EventArgs e)
@@ -223,7 +223,7 @@ namespace GiftManager
             this.editHistoryScreen.GiftType = dataManager.MyProfile.ギフト種類;
             this.printHistoryScreen.MyProfile = this.dataManager.MyProfile;
             this.printHistoryScreen.ParentCustomers = this.dataManager.ParentCustomerDataTable;
-            this.screenManager.next(this.printHistoryScreen as PrintableScreen);
+            this.screenManager.next(this.printHistoryScreen);
         }
 
         private void printGreetingButton_Click(object sender, EventArgs e)
@@ -231,7 +231,7 @@ namespace GiftManager
             this.selectButton(this.printGreetingButton);
             this.printGreetingCardScreen.MyProfile = this.dataManager.MyProfile;
             this.printGreetingCardScreen.ParentCustomers = this.dataManager.ParentCustomerDataTable;
-            this.screenManager.next(this.printGreetingCardScreen as PrintableScreen);
+            this.screenManager.next(this.printGreetingCardScreen);
         }
         #endregion
 
@@ -455,7 +455,7 @@ namespace GiftManager
 
         private void カットToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            TextBoxBase textBox = getSelectedText();
+            TextBoxBase textBox = getSelectedTextBox();
             if (textBox != null)
             {
                 textBox.Cut();
@@ -466,7 +466,7 @@ namespace GiftManager
 
         private void コピーToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            TextBoxBase textBox = getSelectedText();
+            TextBoxBase textBox = getSelectedTextBox();
             if (textBox != null)
             {
                 textBox.Copy();
@@ -477,7 +477,7 @@ namespace GiftManager
         /// The focused text box of the current screen, at any depth: the search goes down into the
         /// container (a panel, a grid's editing box) that holds the focus.
         /// </summary>
-        private TextBoxBase getSelectedText()
+        private TextBoxBase getSelectedTextBox()
         {
             Control.ControlCollection controls = screenManager.CurrentScreen.Controls;
             for (int i = 0; i < controls.Count; i++)
@@ -497,7 +497,7 @@ namespace GiftManager
 
         private void ペーストToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            TextBoxBase textBox = getSelectedText();
+            TextBoxBase textBox = getSelectedTextBox();
             if (textBox != null)
             {
                 textBox.Paste();
